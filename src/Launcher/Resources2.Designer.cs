@@ -25,8 +25,7 @@ namespace Launcher
 			{
 				get
 				{
-					bool flag = Resources2.resourceMan == null;
-					if (flag)
+					if (Resources2.resourceMan == null)
 					{
 						Resources2.resourceMan = new ResourceManager("Launcher.Resources2", typeof(Resources2).Assembly);
 					}
