@@ -11,7 +11,7 @@ namespace Launcher
         static void Main()
         {
 // A 32-bit process on 64-bit Windows stops here with exit code -1, before any main window opens.
-if ((Environment.Is64BitOperatingSystem && !Environment.Is64BitProcess))
+if (Environment.Is64BitOperatingSystem && !Environment.Is64BitProcess)
   {
     MessageBox.Show(TextDecoder.GetText145(), TextDecoder.GetText034(), MessageBoxButtons.OK, MessageBoxIcon.Error);
     Environment.Exit(-1); }
