@@ -10,13 +10,13 @@ namespace Launcher
 {
 		[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
 		[DebuggerNonUserCode]
-		internal class Resources2
+		internal class Resources
 		{
 			private static ResourceManager resourceMan;
 
 			private static CultureInfo resourceCulture;
 
-			internal Resources2()
+			internal Resources()
 			{
 			}
 
@@ -25,11 +25,11 @@ namespace Launcher
 			{
 				get
 				{
-					if (Resources2.resourceMan == null)
+					if (Resources.resourceMan == null)
 					{
-						Resources2.resourceMan = new ResourceManager("Launcher.Resources2", typeof(Resources2).Assembly);
+						Resources.resourceMan = new ResourceManager("Launcher.Resources", typeof(Resources).Assembly);
 					}
-					return Resources2.resourceMan;
+					return Resources.resourceMan;
 				}
 			}
 
@@ -38,11 +38,11 @@ namespace Launcher
 			{
 				get
 				{
-					return Resources2.resourceCulture;
+					return Resources.resourceCulture;
 				}
 				set
 				{
-					Resources2.resourceCulture = value;
+					Resources.resourceCulture = value;
 				}
 			}
 		}
